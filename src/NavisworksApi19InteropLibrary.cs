@@ -1,10 +1,8 @@
 namespace NavisworksIntegratedAPI19
 {
     using System;
-    using System.CodeDom.Compiler;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security.Permissions;
     
     
     /// <summary>
