@@ -182,4 +182,5 @@ namespace NavisworksIntegratedAPI19
 
     public enum nwEFileAsType
     {
-    }}
+    }
+}
