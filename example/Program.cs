@@ -20,7 +20,7 @@ static class Program
         parser.LoadScript(File.ReadAllText(args[0]));
         parser.Run();
         var control = new nwVerIndependentControlClass();
-        control.SyncSRC(args[2]);
+        control.SyncOpenFile(args[2]);
         for (int i = 3; i < args.Length; i++)
             control.AppendFile(args[i]);
         control.SaveFile(args[1]);

@@ -95,7 +95,7 @@ namespace NavisworksIntegratedAPI19
     {
 
         [DispId(1610809346)]
-        void SyncSRC([MarshalAs(UnmanagedType.BStr), In()] string file_name);
+        void SyncOpenFile([MarshalAs(UnmanagedType.BStr), In()] string file_name);
 
         [DispId(1610809347)]
         void SyncAppendFile([MarshalAs(UnmanagedType.BStr), In()] string file_name);
@@ -107,10 +107,10 @@ namespace NavisworksIntegratedAPI19
     {
 
         [DispId(1610874880)]
-        void SRC_As([MarshalAs(UnmanagedType.BStr), In()] string file_name, [In()] nwEFileAsType file_type);
+        void OpenFile_As([MarshalAs(UnmanagedType.BStr), In()] string file_name, [In()] nwEFileAsType file_type);
 
         [DispId(1610874881)]
-        void SyncSRC_As([MarshalAs(UnmanagedType.BStr), In()] string file_name, [In()] nwEFileAsType file_type);
+        void SyncOpenFile_As([MarshalAs(UnmanagedType.BStr), In()] string file_name, [In()] nwEFileAsType file_type);
 
         [DispId(1610874882)]
         void AppendFile_As([MarshalAs(UnmanagedType.BStr), In()] string file_name, [In()] nwEFileAsType file_type);

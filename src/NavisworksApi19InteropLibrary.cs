@@ -171,7 +171,7 @@ namespace NavisworksIntegratedAPI19
         /// </summary>
         [DispId(1610809346)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void SyncSRC([MarshalAs(UnmanagedType.BStr), In()] string file_name);
+        public virtual extern void SyncOpenFile([MarshalAs(UnmanagedType.BStr), In()] string file_name);
         
         [DispId(1610809347)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -183,11 +183,11 @@ namespace NavisworksIntegratedAPI19
         /// </summary>
         [DispId(1610874880)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void SRC_As([MarshalAs(UnmanagedType.BStr), In()] string file_name, [In()] nwEFileAsType file_type);
+        public virtual extern void OpenFile_As([MarshalAs(UnmanagedType.BStr), In()] string file_name, [In()] nwEFileAsType file_type);
         
         [DispId(1610874881)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void SyncSRC_As([MarshalAs(UnmanagedType.BStr), In()] string file_name, [In()] nwEFileAsType file_type);
+        public virtual extern void SyncOpenFile_As([MarshalAs(UnmanagedType.BStr), In()] string file_name, [In()] nwEFileAsType file_type);
         
         [DispId(1610874882)]
         [MethodImpl(MethodImplOptions.InternalCall)]

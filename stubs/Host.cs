@@ -118,13 +118,13 @@ namespace HostStandIn
 
         public void AppendFile(string file_name) => Load(file_name, null, false);
 
-        public void SyncSRC(string file_name) => Load(file_name, null, true);
+        public void SyncOpenFile(string file_name) => Load(file_name, null, true);
 
         public void SyncAppendFile(string file_name) => Load(file_name, null, false);
 
-        public void SRC_As(string file_name, nwEFileAsType file_type) => Load(file_name, file_type, true);
+        public void OpenFile_As(string file_name, nwEFileAsType file_type) => Load(file_name, file_type, true);
 
-        public void SyncSRC_As(string file_name, nwEFileAsType file_type) => Load(file_name, file_type, true);
+        public void SyncOpenFile_As(string file_name, nwEFileAsType file_type) => Load(file_name, file_type, true);
 
         public void AppendFile_As(string file_name, nwEFileAsType file_type) => Load(file_name, file_type, false);
 

@@ -68,12 +68,12 @@ public class ClassTests
         string a = NewFile(), b = NewFile(), saved = NewFile();
         var control = new nwVerIndependentControlClass();
         control.AppendFile(saved);
-        control.SyncSRC(a);
+        control.SyncOpenFile(a);
         control.AppendFile(b);
         control.SyncAppendFile_As(a, (nwEFileAsType)2);
         control.SaveFile(saved);
         Assert.Equal(new[] { a, b, a + "\t2" }, File.ReadAllLines(saved));
-        control.SRC_As(b, (nwEFileAsType)1);
+        control.OpenFile_As(b, (nwEFileAsType)1);
         control.SaveFile_As(saved, (nwEFileAsType)4);
         Assert.Equal(new[] { "4", b + "\t1" }, File.ReadAllLines(saved));
     }
@@ -83,7 +83,7 @@ public class ClassTests
     {
         string file = NewFile();
         nwVerIndependentControl control = new nwVerIndependentControl();
-        control.SyncSRC(NewFile());
+        control.SyncOpenFile(NewFile());
         control.AppendFile(file);
         var fragment = control.PickPixel(10, 20, 4, 0, out object pos1, out object pos2, out object pos3);
         Assert.Equal(file, fragment.ToString());
@@ -112,8 +112,8 @@ public class ClassTests
         var control = new nwVerIndependentControlClass();
         Assert.Null(control.PickPixel(1, 1, 1, 0, out object pos1, out object pos2, out object pos3));
         Assert.Equal(new object[] { null, null, null }, new[] { pos1, pos2, pos3 });
-        control.SyncSRC(file);
-        Assert.Throws<FileNotFoundException>(() => control.SyncSRC_As(file + ".none", 0));
+        control.SyncOpenFile(file);
+        Assert.Throws<FileNotFoundException>(() => control.SyncOpenFile_As(file + ".none", 0));
         Assert.Throws<FileNotFoundException>(() => control.AppendFile(file + ".none"));
         control.SaveFile(saved);
         Assert.Equal(new[] { file }, File.ReadAllLines(saved));
